@@ -2,6 +2,9 @@ using UnityEngine;
 
 public partial class Robot : MonoBehaviour
 {
+    RobotInventoryDisplay robotInventoryDisplay;
+    int totalTrashes;
+
     void Start()
     {
         robotInventoryDisplay = GetComponent<RobotInventoryDisplay>();

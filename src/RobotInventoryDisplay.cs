@@ -3,6 +3,9 @@ using UnityEngine.UI;
 
 public partial class RobotInventoryDisplay : MonoBehaviour
 {
+    public Image[] trashPlaceholders;
+    public Sprite iconChecklist, iconRubbish;
+
     public void OnChangeTrashTotal(int trashTotal)
     {
         // Slots below the total show a checkmark, the rest show rubbish; a total past the slot

@@ -3,6 +3,7 @@ using UnityEngine;
 public partial class RobotMove : MonoBehaviour
 {
     public float speed = 10;
+    Rigidbody2D rigidBody2D;
     private void Awake()
     {
         rigidBody2D = GetComponent<Rigidbody2D>();
